@@ -12,8 +12,7 @@ public class UnityEngine_UI_ScrollRect_ScrollRectEventWrap
             int count = LuaDLL.lua_gettop(L);
             if (count == 0)
             {
-                UnityEngine.UI.ScrollRect.ScrollRectEvent _out_obj = new UnityEngine.UI.ScrollRect.ScrollRectEvent();
-                ToLua.PushObject(L, _out_obj );
+                ToLua.PushObject(L, new UnityEngine.UI.ScrollRect.ScrollRectEvent());
                 return 1;
             }
         }
